@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using PeltabexEntityFramework;
+
+namespace PlantAndMachineryServicesResponse
+{
+    public class ERNDataListResponse : BaseResponse
+    {
+        public List<ErnDataList> lstErnDataList { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using PeltabexEntityFramework;
+
+namespace PlantAndMachineryServicesResponse
+{
+    public class EquipmentAllocationBrowseResponse : BaseResponse
+    {
+        public List<EquipmentAllocationBrowseData> lstEquipmentAllocationBrowseData { get; set; }
+    }
+}

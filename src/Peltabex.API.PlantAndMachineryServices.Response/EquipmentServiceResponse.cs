@@ -1,0 +1,8 @@
+using PeltabexEntityFramework;
+
+namespace PlantAndMachineryServicesResponse
+{
+    public class EquipmentServiceResponse
+    {
+    }
+}

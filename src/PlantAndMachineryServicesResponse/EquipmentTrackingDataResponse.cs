@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using PeltabexEntityFramework;
+
+namespace PlantAndMachineryServicesResponse
+{
+    public class EquipmentTrackingDataResponse : BaseResponse
+    {
+        public List<EquipmentTrackingData> lstEquipmentTrackingData { get; set; }
+    }
+}
