@@ -28,9 +28,9 @@ namespace PlantAndMachineryServicesResponse.Tests
             response.ClientMessage = "Records found";
             response.Data = "data";
             response.TotalRecordCount = 2;
-            var records = responseType.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Single();
-            var sent = NewRecords(records.PropertyType);
-            records.SetValue(response, sent);
+            var recordsProperty = responseType.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Single();
+            var sent = NewRecords(recordsProperty.PropertyType);
+            recordsProperty.SetValue(response, sent);
 
             var serializer = new DataContractJsonSerializer(responseType);
             var stream = new MemoryStream();
@@ -42,7 +42,7 @@ namespace PlantAndMachineryServicesResponse.Tests
             Assert.Equal("Records found", received.ClientMessage);
             Assert.Equal("data", received.Data);
             Assert.Equal(2, received.TotalRecordCount);
-            Assert.Equal(Count(sent), Count(records.GetValue(received)));
+            Assert.Equal(Count(sent), Count(recordsProperty.GetValue(received)));
         }
 
         private static object NewRecords(Type recordsType)
